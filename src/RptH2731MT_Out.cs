@@ -6,6 +6,21 @@ namespace H2731MT
 {
     public partial class RptH2731MT_Out : GrapeCity.ActiveReports.SectionReport
     {
+        public RptH2731MT_Out()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Fills the three ratio rows for each detail, after the bound fields hold the row's data.
+        /// </summary>
+        private void Detail_Format(object sender, System.EventArgs e)
+        {
+            Sub店舗仕入昨年対比();
+            Sub店舗客数昨年対比();
+            Sub店舗粗利昨年対比();
+        }
+
         /// <summary>
         /// Fills the thirteen purchase ratio fields. Each ratio field with suffix NN is txtTSDKEINN
         /// divided by txtTSZDKEINN, and the pairs must keep the same suffix. Every source field
